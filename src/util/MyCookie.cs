@@ -1,0 +1,25 @@
+using System;
+
+namespace com.pelnedor.util
+{
+	[System.Serializable]
+	public class MyCookie
+	{
+		public string key;
+		public string value;
+
+		/// <summary>
+		/// Equality rests on key alone, so cookies differing only in value match.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj is MyCookie) {
+				MyCookie att = (MyCookie)obj;
+				if (att.key == this.key) {
+					return true;		
+				}
+			}	
+			return false;
+		}
+	}
+}
