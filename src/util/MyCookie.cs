@@ -14,8 +14,8 @@ namespace com.pelnedor.util
 		public override bool Equals(object obj)
 		{
 			if (obj is MyCookie) {
-				MyCookie att = (MyCookie)obj;
-				if (att.key == this.key) {
+				MyCookie cookie = (MyCookie)obj;
+				if (cookie.key == this.key) {
 					return true;		
 				}
 			}	
